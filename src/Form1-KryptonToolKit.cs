@@ -4,9 +4,6 @@ namespace TDUeditor
 	using System.Data.SqlClient;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using DjeGifRipper;
-	using TDUModdingLibrary.includes.model;
-	using Be.Windows.Forms;
     using TDUModdingLibrary;
     using ComponentFactory.Krypton.Toolkit;
     

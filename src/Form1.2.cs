@@ -850,6 +850,10 @@ namespace TDUeditor
 			// 
 			// statusStrip1
 			// 
+			this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.loadProgress,
+			this.megapackWarning,
+			this.communityPatchWarning});
 			this.statusStrip1.Location = new System.Drawing.Point(0, 591);
 			this.statusStrip1.Name = "statusStrip1";
 			this.statusStrip1.Size = new System.Drawing.Size(882, 22);

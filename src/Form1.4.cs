@@ -26,7 +26,232 @@ namespace TDUeditor
         /// </summary>
         public static FileInfo exefileInfo = new FileInfo(executable);
 
+        // Working copies of the databases and their parts, by slot: 0 physics (output.hex),
+        // 1 default.hex, 2 an imported pack, 3 shops (carshops.hex).
+        string[] carData = new string[4];
+        string[] topOfFile = new string[4];
+        string[] dbItems = new string[4];
+        string[] dealerd;
+        string[] finalData;
+        string fileContents;
+
+        string exePath = exefileInfo.DirectoryName + Path.DirectorySeparatorChar;
+        string rootDir = exefileInfo.DirectoryName + Path.DirectorySeparatorChar;
+        string logoPath = exefileInfo.DirectoryName + Path.DirectorySeparatorChar + "logos" + Path.DirectorySeparatorChar;
+        string TDUPath;
+        string TDUlocality;
+        int offlineMode;
+
+        string activeCar;
+        string activeCarId;
+        string restoredCar;
+        int carRestored;
+        int carSaved;
+        string carOnClipboard;
+
         #endregion
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            TDUPath = Properties.Settings.Default.tdupath;
+            PatchInstruction.InstallFolder = TDUPath;
+            TDUlocality = Properties.Settings.Default.locality;
+            locality.SelectedItem = TDUlocality;
+            offlineMode = Properties.Settings.Default.offlineMode;
+            kryptonManager1.GlobalPaletteMode = Properties.Settings.Default.appearance;
+
+            this.drivetypesTableAdapter.Fill(this.carDataDataSet.drivetypes);
+            this.gearboxtypesTableAdapter.Fill(this.carDataDataSet.gearboxtypes);
+            this.enginetypesTableAdapter.Fill(this.carDataDataSet.enginetypes);
+            this.enginepositionsTableAdapter.Fill(this.carDataDataSet.enginepositions);
+            this.carclassesTableAdapter.Fill(this.carDataDataSet.carclasses);
+            this.braketypesTableAdapter.Fill(this.carDataDataSet.braketypes);
+            this.brandNamesTableAdapter.Fill(this.carDataDataSet.brandNames);
+            this.windowTypesTableAdapter.Fill(this.carDataDataSet.windowTypes);
+            this.beltTypesTableAdapter.Fill(this.carDataDataSet.beltTypes);
+            this.tireTypesTableAdapter.Fill(this.carDataDataSet.tireTypes);
+            this.bodyTypeTableAdapter.Fill(this.carDataDataSet.bodyType);
+            this.camerasTableAdapter.Fill(this.carDataDataSet.cameras);
+            this.carCategoryTableAdapter.Fill(this.carDataDataSet.carCategory);
+            this.noOfSeatsTableAdapter.Fill(this.carDataDataSet.noOfSeats);
+            this.hudTableAdapter.Fill(this.carDataDataSet.hud);
+            this.rimsTableAdapter.Fill(this.carDataDataSet.rims);
+            this.dealersTableAdapter.Fill(this.carDataDataSet.dealers);
+            this.slotsTableAdapter.Fill(this.carDataDataSet.slots);
+
+            extractDecode();
+            loadFiles();
+            generateList();
+            setCompatibility();
+            loadCarButton_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Reads a database file into its slot: the text before "items: " into topOfFile, the
+        /// count into dbItems and everything from the line break after it into carData. A file
+        /// without "items: " (a pack) goes whole into carData.
+        /// </summary>
+        private void loadTheFile(string path, int slot)
+        {
+            StreamReader file = new StreamReader(path);
+            string contents = file.ReadToEnd();
+            file.Close();
+
+            int items = contents.IndexOf("items: ");
+
+            if (items < 0)
+            {
+                carData[slot] = contents;
+                return;
+            }
+
+            int lineBreak = contents.IndexOf('\n', items);
+            topOfFile[slot] = contents.Substring(0, items);
+            dbItems[slot] = contents.Substring(items + 7, lineBreak - items - 7);
+            carData[slot] = contents.Substring(lineBreak);
+        }
+
+        /// <summary>
+        /// The record line of a car in a slot, without its line break.
+        /// </summary>
+        private string findRecord(string id, int slot)
+        {
+            return Regex.Match(carData[slot], "^" + Regex.Escape(id) + ";[^\r\n]*", RegexOptions.Multiline).Value;
+        }
+
+        /// <summary>
+        /// The controls that show a record, by column.
+        /// </summary>
+        private Control[] recordColumns()
+        {
+            return new Control[] { referenceNo, Brand, carFileName, modelLabel, carVersionLabel, carRealName,
+                defaultRims, hudName, price, rarety, tduCatLabel, bodyType, windowType, beltType, tireType,
+                noOfSeats, noOfDoors, doorAngle, camera, IK, carClass, igniteTime, igniteRevUp, igniteRevDown,
+                igniteRPM, carWidth, carLength, carHeight, wheelbase, trackFront, trackRear, overhangFront,
+                overhangRear, rideHeightFront, rideHeightRear, maxRideHeightFront, maxRideHeightRear,
+                frontBrakeDim, rearBrakeDim, driveType, gearboxType, engineType, enginePos, turboBox, weight,
+                bhpValue, RPM, revLimit, torqueNm, torqueRPM, primacy, engineInertia, displacement, noOfGears,
+                finalDriveRatio, gearboxInertia, gratio1, gratio2, gratio3, gratio4, gratio5, gratio6, gratio7,
+                accelCo, gradSpeed, gradRatio, suspensionCo, suspensionLengthFront, suspensionLengthRear,
+                frontSuspension, rearSuspension, frontDamper, rearDamper, gripCo, handling, frontBrakeType,
+                rearBrakeType, zero60, zeroTo100, topSpeed, sixtyTo0, brakingDistance, brakeCo, brakeBalance,
+                kilometreTime, kilometreKPH, kilometreMPH, qmileTime, qmileKPH, qmileMPH, centerOfGravityX,
+                centerOfGravityY, DragCo, downforce, sharpness, oversteerCo, steerLock };
+        }
+
+        /// <summary>
+        /// Shows a car's record from a slot. Without paste the car becomes the active one and its
+        /// dealers are loaded; with paste the identity columns 0-5 stay as they are.
+        /// </summary>
+        private void loadCar(string id, bool paste, int slot)
+        {
+            string record = findRecord(id, slot);
+            string[] field = record.Split(';');
+            Control[] column = recordColumns();
+
+            for (int i = paste ? 6 : 0; i < column.Length; i++)
+            {
+                if (column[i] is KryptonComboBox)
+                {
+                    ((KryptonComboBox)column[i]).SelectedValue = field[i];
+                }
+                else if (column[i] is KryptonCheckBox)
+                {
+                    ((KryptonCheckBox)column[i]).Checked = field[i] == "1";
+                }
+                else if (column[i] is KryptonTrackBar)
+                {
+                    ((KryptonTrackBar)column[i]).Value = int.Parse(field[i]);
+                }
+                else if (column[i] is KryptonNumericUpDown)
+                {
+                    ((KryptonNumericUpDown)column[i]).Value = int.Parse(field[i]);
+                }
+                else
+                {
+                    column[i].Text = field[i];
+                }
+            }
+
+            accelSlider.Value = int.Parse(accelCo.Text);
+            handlingSlider.Value = int.Parse(handling.Text);
+            brakeSlider.Value = int.Parse(brakeCo.Text);
+
+            if (!paste)
+            {
+                nModel.Text = field[3];
+                nSubModel.Text = field[4];
+                activeCar = record;
+                activeCarId = id;
+                loadDealer(id);
+            }
+        }
+
+        /// <summary>
+        /// The record with every column taken from the form; columns no control shows keep their
+        /// value.
+        /// </summary>
+        private string saveCar(string record)
+        {
+            string[] field = record.Split(';');
+            Control[] column = recordColumns();
+
+            for (int i = 0; i < column.Length; i++)
+            {
+                if (column[i] is KryptonComboBox)
+                {
+                    field[i] = ((KryptonComboBox)column[i]).SelectedValue.ToString();
+                }
+                else if (column[i] is KryptonCheckBox)
+                {
+                    field[i] = ((KryptonCheckBox)column[i]).Checked ? "1" : "0";
+                }
+                else if (column[i] is KryptonTrackBar)
+                {
+                    field[i] = ((KryptonTrackBar)column[i]).Value.ToString();
+                }
+                else if (column[i] is KryptonNumericUpDown)
+                {
+                    field[i] = ((KryptonNumericUpDown)column[i]).Value.ToString();
+                }
+                else
+                {
+                    field[i] = column[i].Text;
+                }
+            }
+
+            return string.Join(";", field);
+        }
+
+        /// <summary>
+        /// Fills the car list, each car shown by its stock name or, with modded names, by the name
+        /// in its record.
+        /// </summary>
+        private void generateList()
+        {
+            carlistTableAdapter.Fill(carDataDataSet.carlist);
+
+            if (moddedNames.Checked)
+            {
+                foreach (DataRow car in carDataDataSet.carlist.Rows)
+                {
+                    car["display"] = findRecord(car["reference"].ToString(), 0).Split(';')[5];
+                }
+            }
+
+            carLoader.DataSource = carlistBindingSource;
+            carLoader.DisplayMember = "display";
+        }
+
+        private void switchLoadBar(ToolStripProgressBar bar)
+        {
+            bar.Enabled = !bar.Enabled;
+        }
 
         public void loadDealer(string carRef)
         {
@@ -482,7 +707,7 @@ namespace TDUeditor
             }
         }
 
-        private void djeyLink_link_Clicked(object sender, EventArgs e)
+        private void belberioLink_link_Clicked(object sender, EventArgs e)
         {
             Process.Start("http://www.modding-community.example/");
         }
@@ -628,6 +853,7 @@ namespace TDUeditor
                 Properties.Settings.Default.tdupath = folderBrowser.SelectedPath + "\\";
                 Properties.Settings.Default.Save();
                 TDUPath = Properties.Settings.Default.tdupath;
+                PatchInstruction.InstallFolder = TDUPath;
             }
         }
     }
