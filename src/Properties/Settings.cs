@@ -6,6 +6,19 @@ namespace TDUeditor.Properties
     /// </summary>
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
     {
+        public Settings()
+        {
+            // Mono saves a setting that still holds its default as an empty value; a setting
+            // marked as changed is saved with its value.
+            this.SettingsSaving += (sender, e) =>
+            {
+                foreach (global::System.Configuration.SettingsPropertyValue value in this.PropertyValues)
+                {
+                    value.PropertyValue = value.PropertyValue;
+                }
+            };
+        }
+
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
 
         public static Settings Default
