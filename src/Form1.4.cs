@@ -258,7 +258,7 @@ namespace TDUeditor
             int dealerLoaded = 0;
             // Lines of the shops data loaded into carData[3] that contain carRef; the n-th match
             // fills the n-th dealer/slot pair, and only the first three matches are used.
-            MatchCollection dealerData = Regex.Matches(carData[3], "\n(.*?)" + carRef + "(.*?)\n");
+            MatchCollection dealerData = Regex.Matches(carData[3], "\n(.*?)" + carRef + "(.*?)(?=\n)");
 
             KryptonComboBox dealerSelected = new KryptonComboBox();
             KryptonComboBox numberSelected = new KryptonComboBox();
@@ -512,6 +512,7 @@ namespace TDUeditor
             TDUModdingLibrary.fileformats.banks.BNK relativeFile = TDUModdingLibrary.fileformats.TduFile.GetFile(TDUPath + @"\euro\bnk\DataBase\DB.bnk") as TDUModdingLibrary.fileformats.banks.BNK;
             relativeFile.ReplacePackedFile(relativeFile.GetPackedFilesPaths("TDU_CarPhysicsData.db")[0], exePath + "TDU_CarPhysicsData.db");
             relativeFile.ReplacePackedFile(relativeFile.GetPackedFilesPaths("TDU_CarShops.db")[0], exePath + "TDU_CarShops.db");
+            relativeFile.Save();
             
             relativeFile = TDUModdingLibrary.fileformats.TduFile.GetFile(TDUPath + @"\euro\bnk\DataBase\DB_" + TDUlocality + ".bnk") as TDUModdingLibrary.fileformats.banks.BNK;
             // The locale physics file goes back exactly as it was extracted.
@@ -567,6 +568,7 @@ namespace TDUeditor
 
 
             packEncode();
+            saveDealer(activeCarId);
 
             // After packing, the working files are deleted and extracted again from the banks. The
             // form then reloads, so what it shows is what was just written.

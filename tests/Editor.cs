@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using TDUModdingLibrary.fileformats;
+using TDUModdingLibrary.fileformats.banks;
+using TDUModdingLibrary.support.encryption;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -16,6 +19,9 @@ namespace TDUeditor.Tests
     {
         public static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
         public readonly string Install = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
+        public static readonly string Stock = File.ReadAllText(Folder + "default.hex");
+        public static readonly string Shops = File.ReadAllText(Folder + "CarShops.txt");
+        public static readonly string Desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
         public readonly Form1 Form;
 
         public Editor(string locality = "US")
@@ -44,13 +50,52 @@ namespace TDUeditor.Tests
             Call(handler, Form, EventArgs.Empty);
         }
 
-        public static string[] Record(string database, string id)
+        /// <summary>
+        /// Runs a handler that opens a modal dialog and answers the dialog with its accept button;
+        /// returns the dialog's title.
+        /// </summary>
+        public string Answer(string handler)
+        {
+            string title = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.Modal)
+                    {
+                        timer.Stop();
+                        title = open.Text;
+                        open.AcceptButton.PerformClick();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            Click(handler);
+            timer.Dispose();
+            return title;
+        }
+
+        /// <summary>A database file in the install's DB.bnk, decrypted.</summary>
+        public string Bank(string name)
+        {
+            string folder = Install + "out" + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            BNK bank = (BNK)TduFile.GetFile(Install + "euro/bnk/DataBase/DB.bnk");
+            bank.ExtractPackedFile(bank.GetPackedFilesPaths(name)[0], folder, true);
+            XTEAEncryption.Decrypt(folder + name, folder + name + ".txt");
+            return File.ReadAllText(folder + name + ".txt");
+        }
+
+        /// <summary>The line of a record or a shops line, by its first field.</summary>
+        public static string Line(string database, string id)
         {
             foreach (string line in database.Split('\n'))
             {
                 if (line.StartsWith(id + ";"))
                 {
-                    return line.Split(';');
+                    return line;
                 }
             }
             return null;

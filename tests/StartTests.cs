@@ -1,4 +1,3 @@
-using System.IO;
 using ComponentFactory.Krypton.Toolkit;
 using Xunit;
 
@@ -11,8 +10,7 @@ namespace TDUeditor.Tests
         {
             using (Editor editor = new Editor())
             {
-                string stock = File.ReadAllText(Path.Combine(Editor.Folder, "default.hex"));
-                string[] first = stock.Split('\n')[2].Split(';');
+                string[] first = Editor.Stock.Split('\n')[2].Split(';');
                 KryptonComboBox carLoader = editor.Get<KryptonComboBox>("carLoader");
 
                 Assert.Equal(3, carLoader.Items.Count);
