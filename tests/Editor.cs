@@ -22,16 +22,30 @@ namespace TDUeditor.Tests
         public static readonly string Stock = File.ReadAllText(Folder + "default.hex");
         public static readonly string Shops = File.ReadAllText(Folder + "CarShops.txt");
         public static readonly string Desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-        public readonly Form1 Form;
+        public Form1 Form;
 
-        public Editor(string locality = "US")
+        /// <summary>Starts the editor with the default settings but for the install folder.</summary>
+        public Editor()
         {
             SampleInstall.Builder.Build(Install);
+            Properties.Settings.Default.Reset();
             Properties.Settings.Default.tdupath = Install;
-            Properties.Settings.Default.locality = locality;
+            Start();
+        }
+
+        private void Start()
+        {
             Form = new Form1();
             Form.Show();
             Application.DoEvents();
+        }
+
+        /// <summary>Closes the editor and starts it again with the settings as saved.</summary>
+        public void Restart()
+        {
+            Form.Close();
+            Properties.Settings.Default.Reload();
+            Start();
         }
 
         public T Get<T>(string name)
@@ -78,11 +92,11 @@ namespace TDUeditor.Tests
         }
 
         /// <summary>A database file in the install's DB.bnk, decrypted.</summary>
-        public string Bank(string name)
+        public string Bank(string name, string install = null)
         {
             string folder = Install + "out" + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(folder);
-            BNK bank = (BNK)TduFile.GetFile(Install + "euro/bnk/DataBase/DB.bnk");
+            BNK bank = (BNK)TduFile.GetFile((install ?? Install) + "euro/bnk/DataBase/DB.bnk");
             bank.ExtractPackedFile(bank.GetPackedFilesPaths(name)[0], folder, true);
             XTEAEncryption.Decrypt(folder + name, folder + name + ".txt");
             return File.ReadAllText(folder + name + ".txt");
@@ -103,7 +117,10 @@ namespace TDUeditor.Tests
 
         public void Dispose()
         {
-            Form.Close();
+            if (!Form.IsDisposed)
+            {
+                Form.Close();
+            }
             Directory.Delete(Install, true);
         }
     }

@@ -1,9 +1,13 @@
+using System;
+using System.Configuration;
 using System.IO;
 using Xunit;
 
 namespace TDUeditor.Tests
 {
-    /// <summary>The rules the editing jobs rest on: reading a database file and finding a record.</summary>
+    /// <summary>
+    /// The rules the jobs rest on: reading a database file, finding a record, saving the settings.
+    /// </summary>
     public class RuleTests
     {
         [Fact]
@@ -39,6 +43,34 @@ namespace TDUeditor.Tests
                 Assert.Equal(Editor.Line(Editor.Stock, "52104003"), editor.Get<string>("activeCar"));
                 Assert.Equal("52104003", editor.Get<string>("activeCarId"));
             }
+        }
+
+        [Fact]
+        public void ASaveAtAFirstStartKeepsTheSettingsThatStillHoldTheirDefault()
+        {
+            // Each start in an application domain of its own, as in a process of its own.
+            AppDomain first = AppDomain.CreateDomain("start", null, AppDomain.CurrentDomain.SetupInformation);
+            first.DoCallBack(FirstStart);
+            AppDomain.Unload(first);
+            AppDomain next = AppDomain.CreateDomain("start", null, AppDomain.CurrentDomain.SetupInformation);
+            next.DoCallBack(NextStart);
+
+            Assert.Equal(".\\", next.GetData("tdupath"));
+            Assert.Equal("IT", next.GetData("locality"));
+            AppDomain.Unload(next);
+        }
+
+        private static void FirstStart()
+        {
+            File.Delete(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath);
+            Properties.Settings.Default.locality = "IT";
+            Properties.Settings.Default.Save();
+        }
+
+        private static void NextStart()
+        {
+            AppDomain.CurrentDomain.SetData("tdupath", Properties.Settings.Default.tdupath);
+            AppDomain.CurrentDomain.SetData("locality", Properties.Settings.Default.locality);
         }
     }
 }

@@ -127,19 +127,16 @@ namespace ComponentFactory.Krypton.Toolkit
         }
     }
 
-    public class HeaderValuesBase
+    public class HeaderValuesBase : ContentValues
     {
-        private readonly Control owner;
-
-        public HeaderValuesBase(Control owner)
+        public HeaderValuesBase(Control owner) : base(owner)
         {
-            this.owner = owner;
         }
 
         public string Heading
         {
-            get { return owner.Text; }
-            set { owner.Text = value; }
+            get { return Text; }
+            set { Text = value; }
         }
     }
 
@@ -278,6 +275,12 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonTrackBar : TrackBar
     {
+        public KryptonTrackBar()
+        {
+            // Krypton's track bar is as slim as the designer sizes it.
+            AutoSize = false;
+        }
+
         public bool DrawBackground { get; set; }
 
         public bool VolumeControl { get; set; }
