@@ -144,10 +144,12 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         public void BeginInit()
         {
+            SuspendLayout();
         }
 
         public void EndInit()
         {
+            ResumeLayout(false);
         }
     }
 
@@ -170,10 +172,12 @@ namespace ComponentFactory.Krypton.Toolkit
 
         public void BeginInit()
         {
+            SuspendLayout();
         }
 
         public void EndInit()
         {
+            ResumeLayout(false);
         }
     }
 
@@ -262,10 +266,12 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         public void BeginInit()
         {
+            BeginUpdate();
         }
 
         public void EndInit()
         {
+            EndUpdate();
         }
     }
 
