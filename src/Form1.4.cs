@@ -184,8 +184,8 @@ namespace TDUeditor
 
             if (!paste)
             {
-                nModel.Text = field[3];
-                nSubModel.Text = field[4];
+                modelName.Text = field[3];
+                versionName.Text = field[4];
                 activeCar = record;
                 activeCarId = id;
                 loadDealer(id);

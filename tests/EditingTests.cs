@@ -41,8 +41,8 @@ namespace TDUeditor.Tests
 
                 // Every column the form shows, read back from its control, gives the record.
                 Assert.Equal(record, editor.Call("saveCar", Editor.Line(Editor.Stock, "52104001")));
-                Assert.Equal(field[3], editor.Get<KryptonTextBox>("nModel").Text);
-                Assert.Equal(field[4], editor.Get<KryptonTextBox>("nSubModel").Text);
+                Assert.Equal(field[3], editor.Get<KryptonTextBox>("modelName").Text);
+                Assert.Equal(field[4], editor.Get<KryptonTextBox>("versionName").Text);
                 Assert.Equal(int.Parse(field[63]), editor.Get<KryptonTrackBar>("accelSlider").Value);
                 Assert.Equal(int.Parse(field[74]), editor.Get<KryptonTrackBar>("handlingSlider").Value);
                 Assert.Equal(int.Parse(field[82]), editor.Get<KryptonTrackBar>("brakeSlider").Value);
@@ -161,15 +161,15 @@ namespace TDUeditor.Tests
             using (Editor editor = new Editor())
             {
                 string[] field = Editor.Line(Editor.Stock, "52104001").Split(';');
-                editor.Get<KryptonTextBox>("modelName").Text = "Vantera GT-R";
-                editor.Get<KryptonTextBox>("versionName").Text = "Tuned";
+                editor.Get<KryptonTextBox>("nModel").Text = "Vantera GT-R";
+                editor.Get<KryptonTextBox>("nSubModel").Text = "Tuned";
                 Directory.CreateDirectory(Editor.Desktop);
                 editor.Click("exportInstructionToolStripMenuItem_Click");
 
                 string instruction = File.ReadAllText(Path.Combine(Editor.Desktop, editor.Get<KryptonComboBox>("carLoader").Text + "_Instruction.xml"));
                 string physics = "52104001|52104001\t" + string.Join("\t", field.Skip(1).Take(96));
                 Assert.Contains("<parameter name=\"resourceValues\" value=\"" + physics + "\" />", instruction);
-                Assert.Contains("<parameter name=\"resourceValues\" value=\"Vantera GT-R|" + field[3] + "||Tuned|" + field[4] + "\" />", instruction);
+                Assert.Contains("<parameter name=\"resourceValues\" value=\"" + field[3] + "|Vantera GT-R||" + field[4] + "|Tuned\" />", instruction);
                 System.Xml.Linq.XDocument.Parse(instruction);
             }
         }
