@@ -577,7 +577,9 @@ namespace TDUeditor
 			this.kryptonContextMenuItems3.ImageColumn = false;
 			this.kryptonContextMenuItems3.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {this.kryptonContextMenuItem1,this.kryptonContextMenuItem2});
 			this.kryptonContextMenuItem1.Text = "Paste from Car";
+			this.kryptonContextMenuItem1.Click += new System.EventHandler(this.kryptonContextMenuItem1_Click);
 			this.kryptonContextMenuItem2.Text = "Restore Default";
+			this.kryptonContextMenuItem2.Click += new System.EventHandler(this.kryptonContextMenuItem2_Click);
 			// 
 			// label17
 			// 

@@ -601,6 +601,20 @@ namespace TDUeditor
             switchLoadBar(loadProgress);
         }
 
+        private void kryptonContextMenuItem1_Click(object sender, EventArgs e)
+        {
+            // Like Paste Data, there is nothing to paste before Copy Data.
+            if (carOnClipboard != null)
+            {
+                zero60.Text = findRecord(carOnClipboard, 0).Split(';')[int.Parse(zero60.Tag.ToString())];
+            }
+        }
+
+        private void kryptonContextMenuItem2_Click(object sender, EventArgs e)
+        {
+            zero60.Text = findRecord(activeCarId, 1).Split(';')[int.Parse(zero60.Tag.ToString())];
+        }
+
         private void brakeBalance_Scroll(object sender, EventArgs e)
         {
             brakeBalanceValue.Text = brakeBalance.Value.ToString();

@@ -1,5 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Xunit;
 
@@ -28,6 +31,14 @@ namespace TDUeditor.Tests
             {
                 Assert.Equal(slot, slotBox.SelectedValue);
             }
+        }
+
+        /// <summary>Opens a field's menu as a right-click does and clicks one of its items.</summary>
+        private static void Pick(Editor editor, string field, string item)
+        {
+            ContextMenu menu = editor.Get<KryptonTextBox>(field).ContextMenu;
+            typeof(ContextMenu).GetMethod("OnPopup", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { EventArgs.Empty });
+            menu.MenuItems.Cast<MenuItem>().Single(entry => entry.Text == item).PerformClick();
         }
 
         [Fact]
@@ -171,6 +182,30 @@ namespace TDUeditor.Tests
                 Assert.Contains("<parameter name=\"resourceValues\" value=\"" + physics + "\" />", instruction);
                 Assert.Contains("<parameter name=\"resourceValues\" value=\"" + field[3] + "|Vantera GT-R||" + field[4] + "|Tuned\" />", instruction);
                 System.Xml.Linq.XDocument.Parse(instruction);
+            }
+        }
+
+        [Fact]
+        public void TheZeroTo100MenuPastesFromTheCopiedCarAndRestoresTheStockValue()
+        {
+            using (Editor editor = new Editor())
+            {
+                KryptonTextBox zero60 = editor.Get<KryptonTextBox>("zero60");
+                zero60.Text = "9.9";
+                Pick(editor, "zero60", "Paste from Car");
+                Assert.Equal("9.9", zero60.Text);
+
+                editor.Click("copyData_Click");
+                Choose(editor, "52104002");
+                Pick(editor, "zero60", "Paste from Car");
+                editor.Click("saveCarButton_Click");
+                string record = Editor.Line(Editor.Stock, "52104002");
+                string[] field = record.Split(';');
+                field[77] = Editor.Line(Editor.Stock, "52104001").Split(';')[77];
+                Assert.Equal(Editor.Stock.Replace(record, string.Join(";", field)), editor.Bank("TDU_CarPhysicsData.db"));
+
+                Pick(editor, "zero60", "Restore Default");
+                Assert.Equal(record.Split(';')[77], zero60.Text);
             }
         }
     }

@@ -244,19 +244,21 @@ namespace ComponentFactory.Krypton.Toolkit
             set
             {
                 kryptonContextMenu = value;
-                ContextMenuStrip = new ContextMenuStrip();
-                // The menu's items are added after it is assigned, so they are read when it opens.
-                ContextMenuStrip.Opening += (sender, e) =>
+                // Mono's text box shows its own menu unless ContextMenu is set. The Krypton menu's
+                // items are added after it is assigned, so they are read when it opens. The box
+                // takes the focus, so that the Return that picks an item reaches no other control.
+                ContextMenu = new ContextMenu();
+                ContextMenu.Popup += (sender, e) =>
                 {
-                    ContextMenuStrip.Items.Clear();
+                    Focus();
+                    ContextMenu.MenuItems.Clear();
                     foreach (KryptonContextMenuItems group in kryptonContextMenu.Items)
                     {
                         foreach (KryptonContextMenuItem item in group.Items)
                         {
-                            ContextMenuStrip.Items.Add(item.Text);
+                            ContextMenu.MenuItems.Add(item.Text, item.PerformClick);
                         }
                     }
-                    e.Cancel = ContextMenuStrip.Items.Count == 0;
                 };
             }
         }
@@ -299,6 +301,13 @@ namespace ComponentFactory.Krypton.Toolkit
     public class KryptonContextMenuItem : KryptonContextMenuItemBase
     {
         public string Text { get; set; }
+
+        public event EventHandler Click;
+
+        internal void PerformClick(object sender, EventArgs e)
+        {
+            Click?.Invoke(this, e);
+        }
     }
 
     public class KryptonContextMenuItems : KryptonContextMenuItemBase
