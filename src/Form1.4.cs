@@ -188,6 +188,7 @@ namespace TDUeditor
                 versionName.Text = field[4];
                 activeCar = record;
                 activeCarId = id;
+                carRestored = 0;
                 loadDealer(id);
             }
         }
@@ -350,7 +351,7 @@ namespace TDUeditor
                 {
                     // Builds "dealer|slot" pairs joined by "||". With dealers A slot 2, B slot 1
                     // and a third left at 61085282, the loop gives "A|2||B|1||". The space added
-                    // below then lets the Replace drop the trailing "||".
+                    // below then lets the Replace drop the trailing "||"; TrimEnd drops any space left.
                     resource += (dealerSelected.SelectedValue.ToString() + "|" + numberSelected.SelectedValue.ToString());
                 }
 
@@ -363,7 +364,7 @@ namespace TDUeditor
 
             resource += " ";
 
-            resource = resource.Replace("|| ", "");
+            resource = resource.Replace("|| ", "").TrimEnd();
 
             PatchInstruction place = PatchInstruction.MakeInstruction("setVehicleOnSpots");
             place.SetParameter("vehicleDatabaseId", carRef);
@@ -713,8 +714,9 @@ namespace TDUeditor
             {
                 StreamReader xmlDataFile = new StreamReader(openFile.FileName);
                 string xmlData = xmlDataFile.ReadToEnd();
+                xmlDataFile.Close();
 
-                Regex rx = new Regex("(<1>.*)<instruction type=\"updateDatabase\" failOnError=\"True\" enabled=\"True\" (.*)>\n\t\t<parameter name=\"resourceFileName\" value=\"CarPhysicsData\" />\n\t\t<parameter name=\"resourceValues\" value=\"(<2>.*)\" />(<3>.*)");
+                Regex rx = new Regex("(?s)(?<1>.*)<instruction type=\"updateDatabase\" failOnError=\"True\" enabled=\"True\"(.*?)>\n\t\t<parameter name=\"resourceFileName\" value=\"CarPhysicsData\" />\n\t\t<parameter name=\"resourceValues\" value=\"(?<2>.*?)\" />(?<3>.*)");
 
                 string finalData = rx.Replace(xmlData, "[$2]");
 
@@ -767,6 +769,7 @@ namespace TDUeditor
         private void changeLogo(object sender, EventArgs e)
         {
             Image logoImage;
+            Image previous = logo.Image;
 
             try
             {
@@ -784,6 +787,11 @@ namespace TDUeditor
                     logo.Image = logoImage;
                 }
             }
+
+            if (previous != null && previous != logo.Image)
+            {
+                previous.Dispose();
+            }
         }
 
         private void loadOfficialPerformancePackToolStripMenuItem_Click(object sender, EventArgs e)
@@ -794,9 +802,9 @@ namespace TDUeditor
 
         private void restoreAll_Click(object sender, EventArgs e)
         {
-            // The current form values are captured as record text before the reload, for
+            // The car's record as the physics data holds it is kept before the reload, for
             // saveCarButton_Click to use as the search text.
-            restoredCar = saveCar(activeCar);
+            restoredCar = findRecord(activeCarId, 0);
             loadCar(activeCarId, false, 1);
             carRestored = 1;
         }

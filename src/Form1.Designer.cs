@@ -782,7 +782,6 @@ namespace TDUeditor
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(188, 6);
-            this.toolStripSeparator1.Click += new System.EventHandler(this.saveCarButton_Click);
             // 
             // exitToolStripMenuItem
             // 

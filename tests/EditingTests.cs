@@ -132,10 +132,21 @@ namespace TDUeditor.Tests
                 editor.Click("saveCarButton_Click");
                 Assert.NotEqual(Editor.Stock, editor.Bank("TDU_CarPhysicsData.db"));
 
+                // An edit left unsaved before the restore is not part of the saved record.
+                editor.Get<KryptonTextBox>("topSpeed").Text = "334";
                 editor.Click("restoreAll_Click");
                 Assert.Equal(Editor.Line(Editor.Stock, "52104001").Split(';')[79], editor.Get<KryptonTextBox>("topSpeed").Text);
                 editor.Click("saveCarButton_Click");
                 Assert.Equal(Editor.Stock, editor.Bank("TDU_CarPhysicsData.db"));
+
+                // A restore left unsaved ends when another car is loaded.
+                editor.Click("restoreAll_Click");
+                Choose(editor, "52104002");
+                editor.Get<KryptonTextBox>("topSpeed").Text = "333";
+                editor.Click("saveCarButton_Click");
+                string bank = editor.Bank("TDU_CarPhysicsData.db");
+                Assert.Equal(Editor.Line(Editor.Stock, "52104001"), Editor.Line(bank, "52104001"));
+                Assert.Equal("333", Editor.Line(bank, "52104002").Split(';')[79]);
             }
         }
 
@@ -182,6 +193,11 @@ namespace TDUeditor.Tests
                 Assert.Contains("<parameter name=\"resourceValues\" value=\"" + physics + "\" />", instruction);
                 Assert.Contains("<parameter name=\"resourceValues\" value=\"" + field[3] + "|Vantera GT-R||" + field[4] + "|Tuned\" />", instruction);
                 System.Xml.Linq.XDocument.Parse(instruction);
+
+                // Import Instruction shows the physics values of an exported file.
+                editor.Get<OpenFileDialog>("openFile").FileName = Path.Combine(Editor.Desktop, editor.Get<KryptonComboBox>("carLoader").Text + "_Instruction.xml");
+                editor.Answer("importInstructionToolStripMenuItem_Click");
+                Assert.Equal("[" + physics.Replace("\t", ";") + "]", editor.Dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor.Dialog));
             }
         }
 

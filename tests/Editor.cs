@@ -64,22 +64,24 @@ namespace TDUeditor.Tests
             Call(handler, Form, EventArgs.Empty);
         }
 
+        /// <summary>The last dialog that Answer answered.</summary>
+        public Form Dialog;
+
         /// <summary>
-        /// Runs a handler that opens a modal dialog and answers the dialog with its accept button;
-        /// returns the dialog's title.
+        /// Runs a handler that opens modal dialogs and answers each with its accept button;
+        /// returns the last dialog's title.
         /// </summary>
         public string Answer(string handler)
         {
-            string title = null;
+            Dialog = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
                 foreach (Form open in Application.OpenForms)
                 {
-                    if (open.Modal)
+                    if (open.Modal && open != Dialog)
                     {
-                        timer.Stop();
-                        title = open.Text;
+                        Dialog = open;
                         open.AcceptButton.PerformClick();
                         return;
                     }
@@ -88,7 +90,7 @@ namespace TDUeditor.Tests
             timer.Start();
             Click(handler);
             timer.Dispose();
-            return title;
+            return Dialog.Text;
         }
 
         /// <summary>A database file in the install's DB.bnk, decrypted.</summary>
