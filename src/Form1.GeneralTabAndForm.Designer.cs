@@ -898,7 +898,6 @@ namespace TDUeditor
 			((System.ComponentModel.ISupportInitialize)(this.enginepositionsBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.enginetypesBindingSource1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.enginetypesBindingSource)).EndInit();
-		// End of part5
 		}
 	}
 }
