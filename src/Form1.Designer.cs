@@ -412,7 +412,7 @@ namespace TDUeditor
             this.label194 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.label195 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.label196 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-            this.v = new System.Windows.Forms.TabPage();
+            this.corneringTab = new System.Windows.Forms.TabPage();
             this.kryptonGroupBox15 = new ComponentFactory.Krypton.Toolkit.KryptonGroupBox();
             this.brakeCo = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.brakeSlider = new ComponentFactory.Krypton.Toolkit.KryptonTrackBar();
@@ -668,7 +668,7 @@ namespace TDUeditor
             ((System.ComponentModel.ISupportInitialize)(this.kryptonGroupBox16.Panel)).BeginInit();
             this.kryptonGroupBox16.Panel.SuspendLayout();
             this.kryptonGroupBox16.SuspendLayout();
-            this.v.SuspendLayout();
+            this.corneringTab.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.kryptonGroupBox15)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.kryptonGroupBox15.Panel)).BeginInit();
             this.kryptonGroupBox15.Panel.SuspendLayout();
@@ -1260,7 +1260,7 @@ namespace TDUeditor
         private ComponentFactory.Krypton.Toolkit.KryptonLabel label194;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel label195;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel label196;
-        private System.Windows.Forms.TabPage v;
+        private System.Windows.Forms.TabPage corneringTab;
         private ComponentFactory.Krypton.Toolkit.KryptonGroupBox kryptonGroupBox15;
         private ComponentFactory.Krypton.Toolkit.KryptonTextBox brakeCo;
         private ComponentFactory.Krypton.Toolkit.KryptonTrackBar brakeSlider;

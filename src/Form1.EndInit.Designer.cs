@@ -118,7 +118,7 @@ namespace TDUeditor
 			this.kryptonGroupBox16.Panel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)this.kryptonGroupBox16).EndInit();
 			this.kryptonGroupBox16.ResumeLayout(performLayout: false);
-			this.v.ResumeLayout(performLayout: false);
+			this.corneringTab.ResumeLayout(performLayout: false);
 			((System.ComponentModel.ISupportInitialize)this.kryptonGroupBox15.Panel).EndInit();
 			this.kryptonGroupBox15.Panel.ResumeLayout(performLayout: false);
 			this.kryptonGroupBox15.Panel.PerformLayout();

@@ -608,7 +608,7 @@ namespace TDUeditor
 			// 
 			this.tabControl1.Controls.Add(this.generalTab);
 			this.tabControl1.Controls.Add(this.straightTab);
-			this.tabControl1.Controls.Add(this.v);
+			this.tabControl1.Controls.Add(this.corneringTab);
 			this.tabControl1.Controls.Add(this.aestheticTab);
 			this.tabControl1.Controls.Add(this.miscTab);
 			this.tabControl1.Controls.Add(this.nameTab);
