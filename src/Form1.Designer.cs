@@ -30,7 +30,7 @@ namespace TDUeditor
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.performancePacksToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.importPerformancePackToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.eToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportCurrentCarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.exportInstructionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
@@ -797,7 +797,7 @@ namespace TDUeditor
             // 
             this.performancePacksToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.importPerformancePackToolStripMenuItem,
-            this.eToolStripMenuItem,
+            this.exportCurrentCarToolStripMenuItem,
             this.toolStripSeparator4,
             this.exportInstructionToolStripMenuItem,
             this.toolStripSeparator5,
@@ -817,15 +817,15 @@ namespace TDUeditor
             this.importPerformancePackToolStripMenuItem.Text = "Import Performance Pack";
             this.importPerformancePackToolStripMenuItem.Click += new System.EventHandler(this.importPerformancePackToolStripMenuItem_Click);
             // 
-            // eToolStripMenuItem
+            // exportCurrentCarToolStripMenuItem
             // 
-            this.eToolStripMenuItem.Image = global::TDUeditor.Properties.Resources._1277882000_package;
-            this.eToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.eToolStripMenuItem.Name = "eToolStripMenuItem";
-            this.eToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.E | System.Windows.Forms.Keys.Control)));
-            this.eToolStripMenuItem.Size = new System.Drawing.Size(278, 54);
-            this.eToolStripMenuItem.Text = "Export Current Car";
-            this.eToolStripMenuItem.Click += new System.EventHandler(this.eToolStripMenuItem_Click);
+            this.exportCurrentCarToolStripMenuItem.Image = global::TDUeditor.Properties.Resources._1277882000_package;
+            this.exportCurrentCarToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.exportCurrentCarToolStripMenuItem.Name = "exportCurrentCarToolStripMenuItem";
+            this.exportCurrentCarToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.E | System.Windows.Forms.Keys.Control)));
+            this.exportCurrentCarToolStripMenuItem.Size = new System.Drawing.Size(278, 54);
+            this.exportCurrentCarToolStripMenuItem.Text = "Export Current Car";
+            this.exportCurrentCarToolStripMenuItem.Click += new System.EventHandler(this.exportCurrentCarToolStripMenuItem_Click);
             // 
             // toolStripSeparator4
             // 
@@ -878,7 +878,7 @@ namespace TDUeditor
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem performancePacksToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem importPerformancePackToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem eToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exportCurrentCarToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripMenuItem exportInstructionToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;

@@ -626,7 +626,7 @@ namespace TDUeditor
             primacyLabel.Text = primacy.Value.ToString();
         }
 
-        private void eToolStripMenuItem_Click(object sender, EventArgs e)
+        private void exportCurrentCarToolStripMenuItem_Click(object sender, EventArgs e)
         {
             newPerformancePack(activeCar);
         }

@@ -158,7 +158,7 @@ namespace TDUeditor.Tests
                 string exported = Editor.Line(Editor.Stock, "52104001");
                 string importedTo = Editor.Line(Editor.Stock, "52104002");
                 Directory.CreateDirectory(Editor.Desktop);
-                editor.Click("eToolStripMenuItem_Click");
+                editor.Click("exportCurrentCarToolStripMenuItem_Click");
                 string pack = Path.Combine(Editor.Desktop, editor.Get<KryptonComboBox>("carLoader").Text + ".tdupk");
                 Assert.Equal(exported + "\n", File.ReadAllText(pack));
 
