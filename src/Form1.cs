@@ -261,8 +261,8 @@ namespace TDUeditor
             // fills the n-th dealer/slot pair, and only the first three matches are used.
             MatchCollection dealerData = Regex.Matches(carData[3], "\n(.*?)" + carRef + "(.*?)(?=\n)");
 
-            KryptonComboBox dealerSelected = new KryptonComboBox();
-            KryptonComboBox numberSelected = new KryptonComboBox();
+            KryptonComboBox dealerSelected;
+            KryptonComboBox numberSelected;
 
             for (int i = 0; i < 3; i++)
             {
@@ -564,7 +564,7 @@ namespace TDUeditor
             finally
             {
                 if (file != null)
-                    ((IDisposable)file).Dispose();
+                    file.Dispose();
             }
 
 
