@@ -457,16 +457,16 @@ namespace TDUeditor
             XTEAEncryption.Decrypt(exePath + "TDU_CarShops.db", exePath + "CarShops.hex");
         }
 
-        private void newPerformancePack(string id)
+        private void newPerformancePack(string record)
         {
             // TrimEnd(null) strips trailing whitespace. The pack is written to the desktop under
             // the selected car's display name, and an existing file of that name is replaced.
-            string carPhysics = saveCar(id).TrimEnd(null);
+            string carPhysics = saveCar(record).TrimEnd(null);
 
-            string finalCar = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            string finalPackDir = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 
             //Then write the file such
-            TextWriter textfile = new StreamWriter(finalCar + "\\" + carLoader.Text + ".tdupk");
+            TextWriter textfile = new StreamWriter(finalPackDir + "\\" + carLoader.Text + ".tdupk");
             textfile.WriteLine(carPhysics);
             textfile.Close();
 
